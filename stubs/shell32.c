@@ -12,8 +12,8 @@ typedef struct
     void *hIcon;
     int iIcon;
     unsigned dwAttributes;
-    char *szDisplayName;
-    char *szTypeName;
+    uint16_t szDisplayName[260];
+    uint16_t szTypeName[80];
 } SHFILEINFO;
 
 extern int GdipCreateBitmapFromScan0(int width, int height, int stride, int format, void *scan0, void **bitmap);

@@ -66,7 +66,12 @@ namespace Lanravex.DuplicateFilesScanner.Forms
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            this.Icon = Icon.FromHandle(Resources.Image_Icon_128x128.GetHicon());
+            using (var bitmap = Resources.Image_Icon_128x128)
+            {
+                var hIcon = bitmap.GetHicon();
+                this.Icon = (Icon)Icon.FromHandle(hIcon).Clone();
+                DuplicateFilesScannerUtils.DestroyIcon(hIcon);
+            }
             this.ReplaceSubform<WelcomeSubform>();
         }
 

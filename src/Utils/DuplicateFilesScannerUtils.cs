@@ -11,14 +11,25 @@ namespace Lanravex.DuplicateFilesScanner
         [DllImport("Shell32.dll", EntryPoint = "SHGetFileInfo", CharSet = CharSet.Unicode)]
         private static extern IntPtr SHGetFileInfo(string pszPath, uint dwFileAttributes, out SHFILEINFO psfi, uint cbfileInfo, SHGFI uFlags);
 
+        [DllImport("User32.dll", EntryPoint = "DestroyIcon")]
+        internal static extern bool DestroyIcon(IntPtr hIcon);
+
         public static Image GetFileIcon(string path)
         {
             var info = new SHFILEINFO(true);
             var cbFileInfo = Marshal.SizeOf(info);
             const SHGFI flags = SHGFI.SHGFI_ICON | SHGFI.SHGFI_SMALLICON;
-            SHGetFileInfo(path, 256, out info, (uint)cbFileInfo, flags);
+            if (IntPtr.Zero == SHGetFileInfo(path, 256, out info, (uint)cbFileInfo, flags))
+            {
+                return new Bitmap(16, 16);
+            }
 
-            return Icon.FromHandle(info.hIcon).ToBitmap();
+            using (var icon = Icon.FromHandle(info.hIcon))
+            {
+                var image = icon.ToBitmap();
+                DestroyIcon(info.hIcon);
+                return image;
+            }
         }
 
         public static string GetFileType(string filename)
@@ -36,7 +47,7 @@ namespace Lanravex.DuplicateFilesScanner
 
                     if (!string.IsNullOrEmpty(value))
                     {
-                        type = (string)Registry.ClassesRoot.OpenSubKey(value).GetValue(null);
+                        type = (string)Registry.ClassesRoot.OpenSubKey(value).GetValue(null, type);
                     }
                 }
                 catch
@@ -137,6 +148,7 @@ namespace Lanravex.DuplicateFilesScanner
 
         #region SHFILEINFO
 
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
         private struct SHFILEINFO
         {
             public SHFILEINFO(bool b)
@@ -154,10 +166,10 @@ namespace Lanravex.DuplicateFilesScanner
 
             public uint dwAttributes;
 
-            [MarshalAs(UnmanagedType.LPStr)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
             public string szDisplayName;
 
-            [MarshalAs(UnmanagedType.LPStr)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 80)]
             public string szTypeName;
         }
 

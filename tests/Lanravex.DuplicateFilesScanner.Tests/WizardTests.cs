@@ -52,6 +52,13 @@ namespace Lanravex.DuplicateFilesScanner.Tests
             Assert.Equal("文件类型", Page);
             Click(MainForm, "button_previous");
             Assert.Equal(expected, Lines(Find<TextBox>(MainForm, "textBox_paths").Text));
+
+            // 网络共享路径以两个反斜杠开头，整理时要保留
+            var share = @"\\" + Root.Substring(1).Replace('/', '\\') + @"\b";
+            paths = Find<TextBox>(MainForm, "textBox_paths");
+            paths.Text = share;
+            Click(MainForm, "button_collating");
+            Assert.Equal(new[] { share + @"\" }, Lines(paths.Text));
         }
 
         [Fact]

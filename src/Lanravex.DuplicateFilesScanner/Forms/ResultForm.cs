@@ -129,7 +129,12 @@ namespace Lanravex.DuplicateFilesScanner.Forms
 
         private void ResultForm_Load(object sender, EventArgs e)
         {
-            Icon = Icon.FromHandle(Resources.Image_Icon_128x128.GetHicon());
+            using (var bitmap = Resources.Image_Icon_128x128)
+            {
+                var hIcon = bitmap.GetHicon();
+                Icon = (Icon)Icon.FromHandle(hIcon).Clone();
+                DuplicateFilesScannerUtils.DestroyIcon(hIcon);
+            }
 
             listView_result.Columns.Remove(columnHeader_mediaSize);
             listView_result.Columns.Remove(columnHeader_mediaDuration);

@@ -54,7 +54,7 @@ namespace Lanravex.DuplicateFilesScanner.Subforms
 
         private void CollatingPaths(string[] appendPaths = null)
         {
-            var regex = new Regex(@"\\+", RegexOptions.Compiled);
+            var regex = new Regex(@"(?<!^)\\+|^\\+$", RegexOptions.Compiled);
             var paths = this.textBox_paths.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
             if (appendPaths != null)
