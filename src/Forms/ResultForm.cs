@@ -139,19 +139,19 @@ namespace Lanravex.DuplicateFilesScanner.Forms
             listView_result.Columns.Remove(columnHeader_mediaSize);
             listView_result.Columns.Remove(columnHeader_mediaDuration);
 
-            var qColumnsEnumerable = listView_result.Columns.OfType<ColumnHeader>();
-            var column = qColumnsEnumerable.Last();
-            column.Width = Math.Max(listView_result.ClientSize.Width - qColumnsEnumerable.Sum(s => s.Width) + qColumnsEnumerable.Last().Width, 240);
+            var columns = listView_result.Columns.OfType<ColumnHeader>();
+            var column = columns.Last();
+            column.Width = Math.Max(listView_result.ClientSize.Width - columns.Sum(s => s.Width) + column.Width, 240);
 
-            int fileCount = _groups.Where(p => 0 == (long)p.Tag).Sum(s => s.Items.Count),
-                fileCountEnumerated = _groups.Where(p => 0 < (long)p.Tag).Sum(s => s.Items.Count),
+            int emptyFileCount = _groups.Where(p => 0 == (long)p.Tag).Sum(s => s.Items.Count),
+                duplicateFileCount = _groups.Where(p => 0 < (long)p.Tag).Sum(s => s.Items.Count),
                 groupCount = _groups.Count(p => 0 < (long)p.Tag);
             long allFileTotalSize = _groups.Where(p => 0 < (long)p.Tag && 0 < p.Items.Count).Sum(s => (long)s.Tag * s.Items.Count),
                 duplicateFileTotalSize = _groups.Where(p => 0 < (long)p.Tag && 1 < p.Items.Count).Sum(s => (long)s.Tag * (s.Items.Count - 1));
 
             label_result.Text = string.Format(label_result.Text,
-                fileCount + fileCountEnumerated,
-                fileCount, fileCountEnumerated, groupCount,
+                emptyFileCount + duplicateFileCount,
+                emptyFileCount, duplicateFileCount, groupCount,
                 DisplaySize(allFileTotalSize), DisplaySize(duplicateFileTotalSize));
 
             imageList_smallIcon.Images.AddRange(_images);
@@ -167,9 +167,9 @@ namespace Lanravex.DuplicateFilesScanner.Forms
 
         private void ResultForm_Resize(object sender, EventArgs e)
         {
-            var qColumnsEnumerable = listView_result.Columns.OfType<ColumnHeader>();
-            var column = qColumnsEnumerable.Last();
-            column.Width = Math.Max(listView_result.ClientSize.Width - qColumnsEnumerable.Sum(s => s.Width) + qColumnsEnumerable.Last().Width, 240);
+            var columns = listView_result.Columns.OfType<ColumnHeader>();
+            var column = columns.Last();
+            column.Width = Math.Max(listView_result.ClientSize.Width - columns.Sum(s => s.Width) + column.Width, 240);
         }
 
         #endregion
