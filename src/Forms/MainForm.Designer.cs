@@ -1,4 +1,3 @@
-using Lanravex.DuplicateFilesScanner.Properties;
 namespace Lanravex.DuplicateFilesScanner.Forms
 {
     using System;

@@ -162,7 +162,7 @@ namespace Lanravex.DuplicateFilesScanner.Forms
         private void ResultForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (!_isRescan)
-                System.Windows.Forms.Application.Exit();
+                Application.Exit();
         }
 
         private void ResultForm_Resize(object sender, EventArgs e)
@@ -248,7 +248,7 @@ namespace Lanravex.DuplicateFilesScanner.Forms
 
         private void toolStripMenuItem_openFileAs_Click(object sender, EventArgs e)
         {
-            Process.Start("rundll32.exe", "shell32.dll,OpenAs_RunDLL " + (string)listView_result.SelectedItems[0].Tag);
+            Process.Start("rundll32.exe", "shell32.dll,OpenAs_RunDLL " + listView_result.SelectedItems[0].Tag);
         }
 
         private void toolStripMenuItem_selectAll_Click(object sender, EventArgs e)
@@ -297,7 +297,7 @@ namespace Lanravex.DuplicateFilesScanner.Forms
 
         private void toolStripMenuItem_openFolder_Click(object sender, EventArgs e)
         {
-            Process.Start("explorer.exe", "/select,\"" + (string)listView_result.SelectedItems[0].Tag + "\"");
+            Process.Start("explorer.exe", "/select,\"" + listView_result.SelectedItems[0].Tag + "\"");
         }
 
         private void toolStripMenuItem_sendToRecycleBin_Click(object sender, EventArgs e)

@@ -1,4 +1,3 @@
-using Lanravex.DuplicateFilesScanner.Subforms;
 namespace Lanravex.DuplicateFilesScanner.Subforms
 {
     using System;
